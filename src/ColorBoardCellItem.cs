@@ -1,0 +1,5 @@
+public class ColorBoardCellItem
+{
+    public IColorBoardCellItemDelegate listener;
+    public void Click() => listener?.CellItemDidClick(this);
+}

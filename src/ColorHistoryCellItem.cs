@@ -1,0 +1,5 @@
+public class ColorHistoryCellItem
+{
+    public IColorHistoryCellItemDelegate listener;
+    public void Click() => listener?.CellItemDidClick(this);
+}

@@ -1,0 +1,5 @@
+public class GuankaItem
+{
+    public IGuankaItemDelegate listener;
+    public void Click() => listener?.GuankaItemDidClick(this);
+}

@@ -1,0 +1,5 @@
+public class LanguageCell
+{
+    public ILanguageCellDelegate listener;
+    public void Click() => listener?.LanguageCellDidClick(this);
+}

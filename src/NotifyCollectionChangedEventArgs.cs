@@ -1,0 +1,6 @@
+namespace PlatformSupport.Collections.Specialized
+{
+    public class NotifyCollectionChangedEventArgs : System.EventArgs
+    {
+    }
+}

@@ -1,0 +1,5 @@
+public class PlaceCellItem
+{
+    public IPlaceCellItemDelegate listener;
+    public void Click() => listener?.PlaceCellItemDidClick(this);
+}

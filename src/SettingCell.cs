@@ -1,0 +1,5 @@
+public class SettingCell
+{
+    public ISettingCellDelegate listener;
+    public void Click() => listener?.SettingCellDidClick(this);
+}

@@ -1,0 +1,5 @@
+public class ShapeColorLearnProgressCellItem
+{
+    public IShapeColorLearnProgressCellItemDelegate listener;
+    public void Click() => listener?.CellItemDidClick(this);
+}

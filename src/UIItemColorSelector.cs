@@ -1,0 +1,5 @@
+public class UIItemColorSelector
+{
+    public event OnUIItemColorSelectorDidClickDelegate DidClick;
+    public void Click() => DidClick?.Invoke(this);
+}

@@ -1,0 +1,5 @@
+public class UILearnProgress
+{
+    public event OnUILearnProgressDidCloseDelegate DidClose;
+    public void Close() => DidClose?.Invoke(this);
+}

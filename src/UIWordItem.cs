@@ -1,0 +1,5 @@
+public class UIWordItem
+{
+    public IUIWordItemDelegate listener;
+    public void Click() => listener?.WordItemDidClick(this);
+}

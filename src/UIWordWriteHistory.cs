@@ -1,0 +1,5 @@
+public class UIWordWriteHistory
+{
+    public event OnUIWordWriteHistoryDidCloseDelegate DidClose;
+    public void Close() => DidClose?.Invoke(this);
+}

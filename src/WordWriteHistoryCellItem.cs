@@ -1,0 +1,5 @@
+public class WordWriteHistoryCellItem
+{
+    public IWordWriteHistoryCellItemDelegate listener;
+    public void Click() => listener?.CellItemDidClick(this);
+}
